@@ -558,6 +558,7 @@ namespace LCD_Custom_Char
             this.label3.TabIndex = 76;
             this.label3.Text = "visit my channel";
             this.label3.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.label3.MouseClick += new System.Windows.Forms.MouseEventHandler(this.panelYoutube_MouseClick);
             // 
             // pictureBox2
             // 
@@ -568,6 +569,7 @@ namespace LCD_Custom_Char
             this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pictureBox2.TabIndex = 75;
             this.pictureBox2.TabStop = false;
+            this.pictureBox2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.panelYoutube_MouseClick);
             // 
             // Form1
             // 

@@ -611,9 +611,8 @@ namespace LCD_Custom_Char
 
         private void panelYoutube_MouseClick(object sender, MouseEventArgs e)
         {
-            // This opens the link through the shell with the system's default handler. Only clicks
-            // on the panel's own surface arrive here. Clicks on the picture or label inside the
-            // panel go to those child controls and do not raise the panel's MouseClick.
+            // This opens the link through the shell with the system's default handler. Clicks on
+            // the panel's own surface, on its picture and on its label all arrive here.
             System.Diagnostics.Process.Start("https://www.youtube.com/channel/EXAMPLE_CHANNEL_ID");
         }
 
