@@ -1,5 +1,3 @@
-using System.Drawing;
-using System.Windows.Forms;
 using Xunit;
 
 namespace LCD_Custom_Char.Tests
